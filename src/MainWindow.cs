@@ -38,10 +38,14 @@ namespace SciChartBarChartLogScaleIssue
                 data.Append(x, x);
             }
             newStackedSeries.DataSeries = data;
-            // Starts on the linear axis to match the checkbox, which is checked at start; ids must
-            // equal the axis Id values in the window markup.
-            newStackedSeries.YAxisId = "LinearLeft";
-            ChartSurface.RenderableSeries.Add(newStackedSeries);
+            // Goes on the axis that the checkbox shows; ids must equal the axis Id values in the
+            // window markup.
+            newStackedSeries.YAxisId = AxisType.IsChecked == true ? "LinearLeft" : "LogRight";
+            // A later click refreshes the series already on the chart instead of adding it again.
+            if (!ChartSurface.RenderableSeries.Contains(newStackedSeries))
+            {
+                ChartSurface.RenderableSeries.Add(newStackedSeries);
+            }
             // Fits the x range to the appended points.
             ChartSurface.XAxis.VisibleRange = new DoubleRange(10, 50);
         }
